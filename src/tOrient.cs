@@ -1,0 +1,16 @@
+using TBLibrary;
+
+namespace TransferLibrary
+{
+    public partial class tOrient
+    {
+        private decimal primDuzenle(string deger)
+        {
+            decimal sonuc;
+            System.Globalization.NumberStyles sytl = System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite | System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol;
+            System.Globalization.CultureInfo cltr = System.Globalization.CultureInfo.CreateSpecificCulture("en-GB");
+            decimal.TryParse(deger, sytl, cltr, out sonuc);
+            return sonuc;
+        }
+    }
+}
