@@ -13,6 +13,8 @@ namespace TransferLibrary
     {
         public partial class TransferRecord
         {
+            public string nvc;
+
             /// <summary>
             /// The property only forwards to the nvc field, so reads and writes through either name
             /// see the same value with no check or conversion.
