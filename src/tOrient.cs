@@ -7,9 +7,9 @@ namespace TransferLibrary
         private decimal primDuzenle(string deger)
         {
             decimal sonuc;
-            System.Globalization.NumberStyles sytl = System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite | System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol;
+            System.Globalization.NumberStyles styl = System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite | System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol;
             System.Globalization.CultureInfo cltr = System.Globalization.CultureInfo.CreateSpecificCulture("en-GB");
-            decimal.TryParse(deger, sytl, cltr, out sonuc);
+            decimal.TryParse(deger, styl, cltr, out sonuc);
             return sonuc;
         }
     }
